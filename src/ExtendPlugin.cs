@@ -15,7 +15,7 @@ public class ExtendPlugin : MonoBehaviour
 
     public static void ShowShareView(int val)
     {
-        if (Application.platform == RuntimePlatform.OSXEditor)
+        if (Application.platform != RuntimePlatform.IPhonePlayer)
         {
             return;
         }
@@ -25,7 +25,7 @@ public class ExtendPlugin : MonoBehaviour
     // Call in Awake
     public static void SetExtendCallbackHandlerName(string callbackHandlerName)
     {
-        if (Application.platform == RuntimePlatform.OSXEditor)
+        if (Application.platform != RuntimePlatform.IPhonePlayer)
         {
             return;
         }
