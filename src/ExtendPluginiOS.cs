@@ -22,8 +22,7 @@ public class ExtendPluginiOS
     public static void ShowShareView(int val)
     {
         // The number crosses to native code as its decimal string.
-        string str = val.ToString();
-        _ShowSharePanel(str);
+        _ShowSharePanel(val.ToString());
     }
 
 
